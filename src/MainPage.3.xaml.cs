@@ -13,9 +13,6 @@ namespace Tricky_Riddles
 {
     public partial class MainPage : ContentPage
     {
-        ObservableCollection<riddle> riddleList;
-        ObservableCollection<carou> carouList;
-
         string openUrl;
 
         string link;

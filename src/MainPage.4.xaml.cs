@@ -48,7 +48,7 @@ namespace Tricky_Riddles
                 IsSwipeEnabled = true,
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                ItemTemplate = new DataTemplate(new CategoryTemplate().LoadDataTemplate)
+                ItemTemplate = CreateCarouselTemplate()
             };
             castList.PositionSelected += CastList_PositionSelected;
             mainGrid.Children.Add(castList);
@@ -85,7 +85,7 @@ namespace Tricky_Riddles
             {
                 Margin = new Thickness(4, 0, 4, 0),
                 HasUnevenRows = true,
-                ItemTemplate = new DataTemplate(new RiddleTemplate().LoadDataTemplate)
+                ItemTemplate = CreateRiddleTemplate()
             };
             Grid.SetRow(gridView2, 1);
             gridView2.ItemSelected += Handle_ItemSelected;

@@ -19,6 +19,17 @@ namespace Tricky_Riddles
 
         ObservableCollection<riddle> riddleList = new ObservableCollection<riddle>();
         ObservableCollection<carou> carouList = new ObservableCollection<carou>();
+
+        /// <summary>
+        /// Builds the page, then loads the built-in riddles, which the offline carousel reads.
+        /// </summary>
+        public MainPage()
+        {
+            InitializeComponent();
+            getDefaultFacts();
+            getCaro();
+        }
+
         public async Task<ObservableCollection<riddle>> getData()
         {
            

@@ -1,0 +1,28 @@
+using System.Linq;
+using CarouselView.FormsPlugin.Abstractions;
+using Firebase.CloudMessaging;
+using Tricky_Riddles.Host;
+using Xamarin.Forms;
+using Xunit;
+
+// Xamarin.Forms keeps static state, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tricky_Riddles.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartShowsTheBuiltInRiddlesShuffledAndOneCardForEachServedRiddle()
+        {
+            using var host = new AppHost(online: true);
+
+            Assert.Null(host.Main.Crash);
+            var riddles = host.View<ListView>("gridView2").ItemsSource.Cast<riddle>().Select(r => r.index).ToList();
+            Assert.Equal(401, riddles.Count);
+            Assert.NotEqual(riddles.OrderBy(i => i), riddles);
+            Assert.Equal(3, host.View<CarouselViewControl>("castList").ItemsSource.Cast<carou>().Count());
+            Assert.True(CrossFirebaseCloudMessaging.Current.IsNotificationMessagesEnabled);
+        }
+    }
+}
