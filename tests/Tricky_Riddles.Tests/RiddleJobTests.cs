@@ -1,0 +1,79 @@
+using System.Linq;
+using CarouselView.FormsPlugin.Abstractions;
+using Tricky_Riddles.Host;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tricky_Riddles.Tests
+{
+    public class RiddleJobTests
+    {
+        static string[] Texts(Element page) => AppHost.Descendants(page).OfType<Label>().Select(l => l.Text).ToArray();
+
+        [Fact]
+        public void SearchShowsOnlyRiddlesWhoseQuestionHoldsTheTextInAnyCase()
+        {
+            using var host = new AppHost(online: true);
+            var sth1 = host.View<SearchBar>("sth1");
+            var gridView2 = host.View<ListView>("gridView2");
+            var all = gridView2.ItemsSource.Cast<riddle>().ToList();
+            riddle[] Search(string text)
+            {
+                host.Do(() => sth1.Text = text);
+                return gridView2.ItemsSource.Cast<riddle>().ToArray();
+            }
+
+            var eggs = Search("egg");
+            Assert.Equal(all.Where(r => r.fullText.IndexOf("egg", System.StringComparison.OrdinalIgnoreCase) >= 0), eggs);
+            Assert.True(eggs.Length > 1);
+            Assert.Contains(eggs, r => r.fullText.Contains("Egg") && !r.fullText.Contains("egg"));
+            Assert.Equal(eggs, Search("EGG"));
+            var rivers = Search("river");
+            Assert.NotEmpty(rivers);
+            Assert.All(rivers, r => Assert.Contains("river", r.fullText.ToLower()));
+            Assert.Equal(401, Search("   ").Length);
+            Search("egg");
+            Assert.Equal(401, Search("").Length);
+        }
+
+        [Fact]
+        public void SelectingARowOpensThatRiddle()
+        {
+            using var host = new AppHost(online: true);
+            var gridView2 = host.View<ListView>("gridView2");
+            var row = gridView2.ItemsSource.Cast<riddle>().ElementAt(5);
+
+            host.Do(() => gridView2.SelectedItem = row);
+
+            Assert.IsType<main>(host.Top);
+            Assert.Equal(new[] { row.index.ToString(), row.fullText, row.halfText }, Texts(host.Top));
+        }
+
+        [Theory]
+        [InlineData(typeof(Image))]
+        [InlineData(typeof(Label))]
+        public void TappingACarouselCardOpensThatCard(System.Type part)
+        {
+            using var host = new AppHost(online: true);
+            var castList = host.View<CarouselViewControl>("castList");
+            var card = castList.ItemsSource.Cast<carou>().ElementAt(2);
+
+            host.Do(() => castList.Position = 2);
+            Assert.Equal(card.fullText, AppHost.Descendants(castList).OfType<Label>().Single().Text);
+            host.Tap((View)AppHost.Descendants(castList).First(part.IsInstanceOfType));
+
+            Assert.Null(host.Main.Crash);
+            Assert.Equal(new[] { "2", card.fullText, card.halfText }, Texts(host.Top));
+        }
+
+        [Fact]
+        public void TappingPrivacyPolicyOpensThePrivacyAddress()
+        {
+            using var host = new AppHost(online: true);
+
+            host.Tap(host.View<Label>("txt1"));
+
+            Assert.Contains("open https://riddleapps.example/apps/tricky-riddles-with-answers", host.Log);
+        }
+    }
+}
