@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using Firebase.CloudMessaging;
+using ServiceProgram;
+using Tricky_Riddles.Host;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tricky_Riddles.Tests
+{
+    public class MessagingTests
+    {
+        [Theory]
+        [InlineData("posts")]
+        [InlineData("app")]
+        public void OpenedPostOrAppNotificationReachesLauncherOnTheMainThread(string kind)
+        {
+            using var host = new AppHost(online: true);
+
+            // Delivered on this test's thread, not the main one.
+            CrossCloudMessaging.Current.OpenNotification(kind, "https://riddleapps.example/posts/1");
+            host.Do(() => { });
+
+            Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
+        }
+
+        [Fact]
+        public void OtherNotificationsAndANullMessageDoNothing()
+        {
+            using var host = new AppHost(online: true);
+            var before = host.Log.Count;
+
+            host.Do(() =>
+            {
+                CrossCloudMessaging.Current.OpenNotification("news", "https://riddleapps.example/news");
+                CrossCloudMessaging.Current.OpenNotification(null, "https://riddleapps.example/news");
+                MessagingCenter.Send(new CustomCloudMessagingImplementation(), "Notification", (Tuple<string, string>)null);
+            });
+
+            Assert.Null(host.Main.Crash);
+            Assert.Equal(before, host.Log.Count);
+        }
+
+        [Fact]
+        public void TokenChangeSetsUpThenAsksForInventoryAndResumeAsksAgain()
+        {
+            using var host = new AppHost(online: true);
+            var before = host.Log.Count;
+
+            host.Do(() => CrossCloudMessaging.Current.ChangeToken("token-2"));
+            Assert.Equal(new[] { "message SetUpFirebaseCloudMessaging", "message GetInventory" }, host.Log.Skip(before));
+
+            host.Do(() => host.App.SendResume());
+            Assert.Equal(new[] { "message SetUpFirebaseCloudMessaging", "message GetInventory", "message GetInventory" }, host.Log.Skip(before));
+        }
+
+        [Fact]
+        public void AppLinkReachesLauncher()
+        {
+            using var host = new AppHost(online: true);
+
+            host.Do(() => host.App.SendOnAppLinkRequestReceived(new Uri("https://riddleapps.example/riddles/7")));
+
+            Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
+        }
+    }
+}
