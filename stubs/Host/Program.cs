@@ -54,11 +54,21 @@ for (int i = 0; i < words.Count && host.Main.Crash == null; i++)
             Console.WriteLine(" " + what);
             var castList = host.View<CarouselViewControl>("castList");
             var pan1 = host.View<View>("pan1");
-            host.Tap(what == "picture" ? AppHost.Descendants(castList).OfType<Image>().First()
-                : what == "heading" ? AppHost.Descendants(castList).OfType<Label>().First()
-                : what == "privacy" ? host.View<View>("txt1")
-                : what == "promo" ? host.View<View>("txt1w")
-                : AppHost.Descendants(pan1).OfType<Image>().First(image => image.GestureRecognizers.Count > 0));
+            View target = what switch
+            {
+                "picture" => AppHost.Descendants(castList).OfType<Image>().First(),
+                "heading" => AppHost.Descendants(castList).OfType<Label>().First(),
+                "privacy" => host.View<View>("txt1"),
+                "promo" => host.View<View>("txt1w"),
+                "close" => AppHost.Descendants(pan1).OfType<Image>().First(image => image.GestureRecognizers.Count > 0),
+                _ => null
+            };
+            if (target == null)
+            {
+                Console.WriteLine("tap " + what + ": not a word of the host");
+                return 2;
+            }
+            host.Tap(target);
             break;
         case "download":
             Console.WriteLine();
