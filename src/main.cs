@@ -24,8 +24,6 @@ namespace Tricky_Riddles
 
         private void InitializeComponent()
         {
-            string caviarFont = Device.RuntimePlatform == Device.Android ? "Caviar_Dreams_Bold.ttf#Caviar Dreams" : null;
-
             var layout = new StackLayout
             {
                 Margin = new Thickness(10),
@@ -36,8 +34,7 @@ namespace Tricky_Riddles
             {
                 TextColor = Color.Black,
                 FontSize = 26,
-                HorizontalOptions = LayoutOptions.Start,
-                FontFamily = caviarFont
+                HorizontalOptions = LayoutOptions.Start
             };
             layout.Children.Add(txtIndex);
 
@@ -45,16 +42,14 @@ namespace Tricky_Riddles
             {
                 TextColor = Color.Black,
                 FontAttributes = FontAttributes.Bold,
-                FontSize = 20,
-                FontFamily = caviarFont
+                FontSize = 20
             };
             layout.Children.Add(txtQuestion);
 
             txtAnswer = new Label
             {
                 TextColor = Color.Black,
-                FontSize = 20,
-                FontFamily = caviarFont
+                FontSize = 20
             };
             layout.Children.Add(txtAnswer);
 
