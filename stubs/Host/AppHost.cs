@@ -93,6 +93,17 @@ namespace Tricky_Riddles.Host
             return (T)typeof(MainPage).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Page);
         }
 
+        /// <summary>
+        /// The parts of the page that a user acts on and that the page keeps no field for.
+        /// </summary>
+        public Image CardPicture => Descendants(View<CarouselViewControl>("castList")).OfType<Image>().Single();
+
+        public Label CardHeading => Descendants(View<CarouselViewControl>("castList")).OfType<Label>().Single();
+
+        public Image CloseImage => Descendants(View<View>("pan1")).OfType<Image>().First(image => image.GestureRecognizers.Count > 0);
+
+        public Button DownloadButton => Descendants(View<View>("pan1")).OfType<Button>().Single();
+
         public static IEnumerable<Element> Descendants(Element element)
         {
             foreach (var child in ((IElementController)element).LogicalChildren)

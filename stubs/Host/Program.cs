@@ -52,15 +52,13 @@ for (int i = 0; i < words.Count && host.Main.Crash == null; i++)
         case "tap":
             var what = Next();
             Console.WriteLine(" " + what);
-            var castList = host.View<CarouselViewControl>("castList");
-            var pan1 = host.View<View>("pan1");
             View target = what switch
             {
-                "picture" => AppHost.Descendants(castList).OfType<Image>().First(),
-                "heading" => AppHost.Descendants(castList).OfType<Label>().First(),
+                "picture" => host.CardPicture,
+                "heading" => host.CardHeading,
                 "privacy" => host.View<View>("txt1"),
                 "promo" => host.View<View>("txt1w"),
-                "close" => AppHost.Descendants(pan1).OfType<Image>().First(image => image.GestureRecognizers.Count > 0),
+                "close" => host.CloseImage,
                 _ => null
             };
             if (target == null)
@@ -72,8 +70,7 @@ for (int i = 0; i < words.Count && host.Main.Crash == null; i++)
             break;
         case "download":
             Console.WriteLine();
-            var button = AppHost.Descendants(host.View<View>("pan1")).OfType<Button>().First();
-            host.Do(() => ((IButtonController)button).SendClicked());
+            host.Do(() => ((IButtonController)host.DownloadButton).SendClicked());
             break;
         case "notify":
             var kind = Next();

@@ -22,9 +22,8 @@ namespace Tricky_Riddles.Tests
             var cards = Cards(host);
             Assert.Equal(new[] { "TabIcons/r1.png", "TabIcons/r2.png", "TabIcons/r3.png" }, cards.Select(c => c.imageUrl).OrderBy(u => u));
             Assert.Contains(cards, c => c.imageUrl == "TabIcons/r2.png" && c.fullText == "What has hands but cannot clap?" && c.halfText == "A clock.");
-            var castList = host.View<CarouselViewControl>("castList");
-            Assert.Equal(cards[0].imageUrl, ((FileImageSource)AppHost.Descendants(castList).OfType<Image>().First().Source).File);
-            Assert.Equal(cards[0].fullText, AppHost.Descendants(castList).OfType<Label>().First().Text);
+            Assert.Equal(cards[0].imageUrl, ((FileImageSource)host.CardPicture.Source).File);
+            Assert.Equal(cards[0].fullText, host.CardHeading.Text);
         }
 
         [Fact]
@@ -61,8 +60,7 @@ namespace Tricky_Riddles.Tests
             Assert.Equal("Brain Teasers", host.View<Label>("name").Text);
             Assert.Equal("https://store.example/brain-teasers", host.View<string>("openUrl"));
 
-            var download = AppHost.Descendants(host.View<View>("pan1")).OfType<Button>().Single();
-            host.Do(() => ((IButtonController)download).SendClicked());
+            host.Do(() => ((IButtonController)host.DownloadButton).SendClicked());
             Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
         }
 
@@ -90,10 +88,9 @@ namespace Tricky_Riddles.Tests
             Assert.Equal("https://media.example/v.mp4", player.Source.Uri);
             Assert.Equal(VideoStatus.Playing, player.Status);
 
-            var pan1 = host.View<View>("pan1");
-            host.Tap(AppHost.Descendants(pan1).OfType<Image>().First(i => i.GestureRecognizers.Count > 0));
+            host.Tap(host.CloseImage);
 
-            Assert.False(pan1.IsVisible);
+            Assert.False(host.View<View>("pan1").IsVisible);
             Assert.Equal(VideoStatus.Paused, player.Status);
         }
 

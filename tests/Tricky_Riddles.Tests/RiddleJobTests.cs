@@ -59,8 +59,8 @@ namespace Tricky_Riddles.Tests
             var card = castList.ItemsSource.Cast<carou>().ElementAt(2);
 
             host.Do(() => castList.Position = 2);
-            Assert.Equal(card.fullText, AppHost.Descendants(castList).OfType<Label>().Single().Text);
-            host.Tap((View)AppHost.Descendants(castList).First(part.IsInstanceOfType));
+            Assert.Equal(card.fullText, host.CardHeading.Text);
+            host.Tap(part == typeof(Image) ? host.CardPicture : host.CardHeading);
 
             Assert.Null(host.Main.Crash);
             Assert.Equal(new[] { "2", card.fullText, card.halfText }, Texts(host.Top));
