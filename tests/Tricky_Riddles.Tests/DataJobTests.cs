@@ -2,7 +2,6 @@ using System.Linq;
 using CarouselView.FormsPlugin.Abstractions;
 using Tricky_Riddles.Host;
 using Xam.Forms.VideoPlayer;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
 
@@ -48,7 +47,7 @@ namespace Tricky_Riddles.Tests
         }
 
         [Fact]
-        public void ServerMessagePanelShowsTheFirstEntryTaggedRiddleAndDownloadReachesLauncher()
+        public void ServerMessagePanelShowsTheFirstEntryTaggedRiddleAndDownloadOpensItsLink()
         {
             using var host = new AppHost(online: true);
 
@@ -61,7 +60,7 @@ namespace Tricky_Riddles.Tests
             Assert.Equal("https://store.example/brain-teasers", host.View<string>("openUrl"));
 
             host.Do(() => ((IButtonController)host.DownloadButton).SendClicked());
-            Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
+            Assert.Contains("open https://store.example/brain-teasers", host.Log);
         }
 
         [Theory]

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
+using System.Threading;
 using Firebase.CloudMessaging;
 using ServiceProgram;
 using Tricky_Riddles.Host;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
 
@@ -14,15 +14,19 @@ namespace Tricky_Riddles.Tests
         [Theory]
         [InlineData("posts")]
         [InlineData("app")]
-        public void OpenedPostOrAppNotificationReachesLauncherOnTheMainThread(string kind)
+        public void OpenedPostOrAppNotificationOpensItsLinkOnTheMainThread(string kind)
         {
             using var host = new AppHost(online: true);
+            using var held = new ManualResetEventSlim();
+            host.Main.Post(_ => held.Wait(), null);
 
-            // Delivered on this test's thread, not the main one.
+            // Delivered on this test's thread while the main one is held: nothing opens yet.
             CrossCloudMessaging.Current.OpenNotification(kind, "https://riddleapps.example/posts/1");
-            host.Do(() => { });
+            Assert.DoesNotContain("open https://riddleapps.example/posts/1", host.Log);
 
-            Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
+            held.Set();
+            host.Do(() => { });
+            Assert.Contains("open https://riddleapps.example/posts/1", host.Log);
         }
 
         [Fact]
@@ -56,13 +60,13 @@ namespace Tricky_Riddles.Tests
         }
 
         [Fact]
-        public void AppLinkReachesLauncher()
+        public void AppLinkOpensTheStorePage()
         {
             using var host = new AppHost(online: true);
 
             host.Do(() => host.App.SendOnAppLinkRequestReceived(new Uri("https://riddleapps.example/riddles/7")));
 
-            Assert.IsType<NotImplementedInReferenceAssemblyException>(host.Main.Crash);
+            Assert.Contains("open https://play.google.com/", host.Log);
         }
     }
 }
