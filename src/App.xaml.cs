@@ -39,7 +39,11 @@ namespace Tricky_Riddles
                         // UI.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                                    await Launcher.OpenAsync(new System.Uri(arg.Item2));
+                                    // A link that is missing or not an absolute URI opens nothing.
+                                    if (System.Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
+                                    {
+                                        await Launcher.OpenAsync(uri);
+                                    }
                             
                         });
                     }
@@ -49,7 +53,10 @@ namespace Tricky_Riddles
                         // each can later get its own handling.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            await Launcher.OpenAsync(new System.Uri(arg.Item2));
+                            if (System.Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
+                            {
+                                await Launcher.OpenAsync(uri);
+                            }
 
                         });
                     }

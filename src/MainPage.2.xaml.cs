@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Firebase.Database.Query;
 using Xam.Forms.VideoPlayer;
@@ -586,7 +587,16 @@ namespace Tricky_Riddles
             // The riddle list is already bound by then, so a slow server request never delays it.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                var serverMessages = await GetServerMessage();
+                List<serverMessage2> serverMessages;
+                try
+                {
+                    serverMessages = await GetServerMessage();
+                }
+                catch (Exception)
+                {
+                    // A failed fetch, as with no network, shows no message.
+                    return;
+                }
                 // Only the first server message is used. An empty result leaves pan1 exactly as it
                 // was before.
                 if (serverMessages.Count() > 0)

@@ -19,7 +19,11 @@ namespace Tricky_Riddles
 
         void Button_Clicked(System.Object sender, System.EventArgs e)
         {
-            Xamarin.Essentials.Launcher.OpenAsync(new Uri(openUrl));
+            // A message without a download link opens nothing.
+            if (Uri.TryCreate(openUrl, UriKind.Absolute, out Uri uri))
+            {
+                Xamarin.Essentials.Launcher.OpenAsync(uri);
+            }
         }
 
         void OnTapGestureRecognizerTapped31(System.Object sender, System.EventArgs e)
@@ -64,11 +68,18 @@ namespace Tricky_Riddles
 
             if (CrossConnectivity.Current.IsConnected)
             {
-                List<PromoAnd> promo = await getPromo();
-                // Only the first promo entry is shown. An empty list from getPromo makes promo[0]
-                // throw, and OnAppearing has no catch around it.
-                txt1w.Text = promo[0].AppName;
-                link = promo[0].AppLink;
+                try
+                {
+                    List<PromoAnd> promo = await getPromo();
+                    // Only the first promo entry is shown. An empty node or a failed fetch leaves
+                    // the promo as it was.
+                    txt1w.Text = promo[0].AppName;
+                    link = promo[0].AppLink;
+                }
+                catch (Exception)
+                {
+
+                }
                
 
             }
@@ -171,8 +182,11 @@ namespace Tricky_Riddles
 
            {
         // link stays null until OnAppearing has loaded a promo, so a tap before that, or while
-        // offline, passes null to the Uri constructor.
-        Device.OpenUri(new Uri(link));
+        // offline, opens nothing.
+        if (Uri.TryCreate(link, UriKind.Absolute, out Uri uri))
+        {
+            Device.OpenUri(uri);
+        }
 
 
 }

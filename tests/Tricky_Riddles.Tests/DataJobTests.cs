@@ -68,6 +68,7 @@ namespace Tricky_Riddles.Tests
         [InlineData("{ \"a\": { \"isvisible\": \"riddle\", \"videoUrl\": \"https://media.example/v.mp4\", \"imageUrl\": \"https://media.example/i.png\", \"message\": \"m\" } }", true, false, false)]
         [InlineData("{ \"a\": { \"isvisible\": \"quiz\", \"imageUrl\": \"https://media.example/i.png\", \"message\": \"m\" } }", false, false, false)]
         [InlineData("null", false, false, false)]
+        [InlineData("not json", false, false, false)]
         public void ServerMessageMediaFollowsTheEntry(string entries, bool panel, bool video, bool image)
         {
             using var host = new AppHost(online: true, TestData.With(ServerMessages, entries));
@@ -77,6 +78,13 @@ namespace Tricky_Riddles.Tests
             Assert.Equal(video, host.View<VideoPlayer>("videoPlayer1").IsVisible);
             Assert.Equal(image, host.View<Image>("img1").IsVisible);
             Assert.Equal(panel ? "m" : null, host.View<Label>("msg").Text);
+            if (panel)
+            {
+                // These entries have no download link: Download Now opens nothing.
+                host.Do(() => ((IButtonController)host.DownloadButton).SendClicked());
+                Assert.Null(host.Main.Crash);
+                Assert.DoesNotContain(host.Log, line => line.StartsWith("open"));
+            }
         }
 
         [Fact]
@@ -103,6 +111,17 @@ namespace Tricky_Riddles.Tests
             host.Tap(txt1w);
 
             Assert.Contains("open https://store.example/riddle-master", host.Log);
+        }
+
+        [Theory]
+        [InlineData("null")]
+        [InlineData("not json")]
+        public void EmptyOrFailedPromoLeavesItBlank(string entries)
+        {
+            using var host = new AppHost(online: true, TestData.With("YOUR_PROJECT_ID.firebaseio.com/PromoAnd.json", entries));
+
+            Assert.Null(host.Main.Crash);
+            Assert.Null(host.View<Label>("txt1w").Text);
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace Tricky_Riddles.Tests
         }
 
         [Fact]
-        public void OtherNotificationsAndANullMessageDoNothing()
+        public void OtherNotificationsLinksThatAreNoUriAndANullMessageDoNothing()
         {
             using var host = new AppHost(online: true);
             var before = host.Log.Count;
@@ -38,6 +38,8 @@ namespace Tricky_Riddles.Tests
             host.Do(() =>
             {
                 CrossCloudMessaging.Current.OpenNotification("news", "https://riddleapps.example/news");
+                CrossCloudMessaging.Current.OpenNotification("posts", "posts/1");
+                CrossCloudMessaging.Current.OpenNotification("app", null);
                 CrossCloudMessaging.Current.OpenNotification(null, "https://riddleapps.example/news");
                 MessagingCenter.Send(new CustomCloudMessagingImplementation(), "Notification", (Tuple<string, string>)null);
             });
