@@ -1,0 +1,7 @@
+namespace Tricky_Riddles
+{
+    public interface IAdmobInterstitial
+    {
+        void Show(string adUnit);
+    }
+}
