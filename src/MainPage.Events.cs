@@ -26,7 +26,7 @@ namespace Tricky_Riddles
             }
         }
 
-        void OnTapGestureRecognizerTapped31(System.Object sender, System.EventArgs e)
+        void OnCloseTapped(System.Object sender, System.EventArgs e)
         {
             pan1.IsVisible = false;
             // Hiding the panel alone would leave the video playing, so it is stopped as well.
@@ -151,7 +151,7 @@ namespace Tricky_Riddles
 
         }
 
-        async void OnTapGestureRecognizerTapped1(System.Object sender, System.EventArgs e)
+        async void OnCardPictureTapped(System.Object sender, System.EventArgs e)
         {
             try
             {
@@ -165,20 +165,20 @@ namespace Tricky_Riddles
             }
         }
 
-        void OnTapGestureRecognizerTapped2(System.Object sender, System.EventArgs e)
+        void OnPrivacyPolicyTapped(System.Object sender, System.EventArgs e)
         {
             Device.OpenUri(new Uri("https://riddleapps.example/apps/tricky-riddles-with-answers"));
         }
 
-        async void OnTapGestureRecognizerTapped1d(System.Object sender, System.EventArgs e)
+        async void OnCardHeadingTapped(System.Object sender, System.EventArgs e)
         {
-        // Unlike OnTapGestureRecognizerTapped1, this has no try, so an index outside carouList
+        // Unlike OnCardPictureTapped, this has no try, so an index outside carouList
         // throws here.
         await Navigation.PushModalAsync(new main(carouList[index].halfText, index, carouList[index].fullText));
 
         }
 
-        void OnTapGestureRecognizerTapped2f(System.Object sender, System.EventArgs e)
+        void OnPromoTapped(System.Object sender, System.EventArgs e)
 
            {
         // link stays null until OnAppearing has loaded a promo, so a tap before that, or while

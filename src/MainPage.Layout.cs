@@ -126,7 +126,7 @@ namespace Tricky_Riddles
                 FontFamily = caviarFont
             };
             var privacyTap = new TapGestureRecognizer();
-            privacyTap.Tapped += OnTapGestureRecognizerTapped2;
+            privacyTap.Tapped += OnPrivacyPolicyTapped;
             txt1.GestureRecognizers.Add(privacyTap);
             mainGrid.Children.Add(txt1);
 
@@ -139,7 +139,7 @@ namespace Tricky_Riddles
                 FontFamily = caviarFont
             };
             var linkTap = new TapGestureRecognizer();
-            linkTap.Tapped += OnTapGestureRecognizerTapped2f;
+            linkTap.Tapped += OnPromoTapped;
             txt1w.GestureRecognizers.Add(linkTap);
             mainGrid.Children.Add(txt1w);
 
@@ -182,7 +182,7 @@ namespace Tricky_Riddles
             };
             Grid.SetRow(closeImage, 0);
             var closeTap = new TapGestureRecognizer();
-            closeTap.Tapped += OnTapGestureRecognizerTapped31;
+            closeTap.Tapped += OnCloseTapped;
             closeImage.GestureRecognizers.Add(closeTap);
             detailGrid.Children.Add(closeImage);
 

@@ -35,7 +35,7 @@ namespace Tricky_Riddles
                 var imageTap = new TapGestureRecognizer();
                 // Picture and heading use different tap handlers, so a tap on either can be told
                 // apart.
-                imageTap.Tapped += OnTapGestureRecognizerTapped1;
+                imageTap.Tapped += OnCardPictureTapped;
                 image.GestureRecognizers.Add(imageTap);
                 grid.Children.Add(image);
 
@@ -53,7 +53,7 @@ namespace Tricky_Riddles
                 ((INameScope)scope).RegisterName("txtHeader", header);
                 header.SetBinding(Label.TextProperty, "fullText");
                 var headerTap = new TapGestureRecognizer();
-                headerTap.Tapped += OnTapGestureRecognizerTapped1d;
+                headerTap.Tapped += OnCardHeadingTapped;
                 header.GestureRecognizers.Add(headerTap);
                 grid.Children.Add(header);
 
