@@ -47,13 +47,13 @@ namespace Tricky_Riddles
             }
         }
 
-        void CastList_PositionSelected(System.Object sender, Xamarin.Forms.SelectedPositionChangedEventArgs e)
+        void CarouselView_PositionSelected(System.Object sender, Xamarin.Forms.SelectedPositionChangedEventArgs e)
         {
             try
             {
                 // index follows the carousel position so the tap handlers open the riddle
                 // currently shown.
-                index = castList.Position;
+                index = carouselView.Position;
             }
             catch (Exception)
             {
@@ -73,7 +73,7 @@ namespace Tricky_Riddles
                     List<PromoAnd> promo = await getPromo();
                     // Only the first promo entry is shown. An empty node or a failed fetch leaves
                     // the promo as it was.
-                    txt1w.Text = promo[0].AppName;
+                    txtPromo.Text = promo[0].AppName;
                     link = promo[0].AppLink;
                 }
                 catch (Exception)
@@ -103,12 +103,12 @@ namespace Tricky_Riddles
 
             try
             {
-                gridView2.BeginRefresh();
+                riddleListView.BeginRefresh();
 
                 if (string.IsNullOrWhiteSpace(e.NewTextValue))
 
                 {
-                    gridView2.ItemsSource = riddleList;
+                    riddleListView.ItemsSource = riddleList;
 
                 }
 
@@ -118,11 +118,11 @@ namespace Tricky_Riddles
 
                     // Case-insensitive match on fullText. The result is a lazy query, so it is
                     // evaluated again whenever the list reads it.
-                    gridView2.ItemsSource = riddleList.Where(i => i.fullText.ToLower().Contains(e.NewTextValue.ToLower()));
+                    riddleListView.ItemsSource = riddleList.Where(i => i.fullText.ToLower().Contains(e.NewTextValue.ToLower()));
 
                 }
 
-                gridView2.EndRefresh();
+                riddleListView.EndRefresh();
             }
             catch (Exception)
             {

@@ -12,14 +12,14 @@ namespace Tricky_Riddles
         /// Carousel fills the top half-height row; the riddle list, search bar and banner share row
         /// 1.
         /// </summary>
-        private CarouselViewControl castList;
+        private CarouselViewControl carouselView;
         private Label txtHeader;
         private Grid SearchGrid;
-        private SearchBar sth1;
-        private ListView gridView2;
+        private SearchBar searchBar;
+        private ListView riddleListView;
         private FilterMenu Menu;
-        private Label txt1;
-        private Label txt1w;
+        private Label txtPrivacy;
+        private Label txtPromo;
         private PancakeView pan1;
         private VideoPlayer videoPlayer1;
         private Image img1;
@@ -40,7 +40,7 @@ namespace Tricky_Riddles
             mainGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(0.5, GridUnitType.Star) });
             mainGrid.RowDefinitions.Add(new RowDefinition());
 
-            castList = new CarouselViewControl
+            carouselView = new CarouselViewControl
             {
                 Orientation = CarouselViewOrientation.Horizontal,
                 Margin = new Thickness(4, 4, 4, 0),
@@ -50,8 +50,8 @@ namespace Tricky_Riddles
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 ItemTemplate = CreateCarouselTemplate()
             };
-            castList.PositionSelected += CastList_PositionSelected;
-            mainGrid.Children.Add(castList);
+            carouselView.PositionSelected += CarouselView_PositionSelected;
+            mainGrid.Children.Add(carouselView);
 
             txtHeader = new Label
             {
@@ -72,24 +72,24 @@ namespace Tricky_Riddles
             SearchGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
             SearchGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 
-            sth1 = new SearchBar
+            searchBar = new SearchBar
             {
                 Placeholder = "Search",
                 HeightRequest = 60
             };
-            Grid.SetRow(sth1, 0);
-            sth1.TextChanged += Handle_TextChanged;
-            SearchGrid.Children.Add(sth1);
+            Grid.SetRow(searchBar, 0);
+            searchBar.TextChanged += Handle_TextChanged;
+            SearchGrid.Children.Add(searchBar);
 
-            gridView2 = new ListView
+            riddleListView = new ListView
             {
                 Margin = new Thickness(4, 0, 4, 0),
                 HasUnevenRows = true,
                 ItemTemplate = CreateRiddleTemplate()
             };
-            Grid.SetRow(gridView2, 1);
-            gridView2.ItemSelected += Handle_ItemSelected;
-            SearchGrid.Children.Add(gridView2);
+            Grid.SetRow(riddleListView, 1);
+            riddleListView.ItemSelected += Handle_ItemSelected;
+            SearchGrid.Children.Add(riddleListView);
 
             var bannerLayout = new StackLayout
             {
@@ -116,7 +116,7 @@ namespace Tricky_Riddles
             };
             mainGrid.Children.Add(Menu);
 
-            txt1 = new Label
+            txtPrivacy = new Label
             {
                 Text = "Privacy Policy",
                 VerticalOptions = LayoutOptions.Start,
@@ -127,10 +127,10 @@ namespace Tricky_Riddles
             };
             var privacyTap = new TapGestureRecognizer();
             privacyTap.Tapped += OnPrivacyPolicyTapped;
-            txt1.GestureRecognizers.Add(privacyTap);
-            mainGrid.Children.Add(txt1);
+            txtPrivacy.GestureRecognizers.Add(privacyTap);
+            mainGrid.Children.Add(txtPrivacy);
 
-            txt1w = new Label
+            txtPromo = new Label
             {
                 VerticalOptions = LayoutOptions.Start,
                 TextColor = Color.White,
@@ -140,8 +140,8 @@ namespace Tricky_Riddles
             };
             var linkTap = new TapGestureRecognizer();
             linkTap.Tapped += OnPromoTapped;
-            txt1w.GestureRecognizers.Add(linkTap);
-            mainGrid.Children.Add(txt1w);
+            txtPromo.GestureRecognizers.Add(linkTap);
+            mainGrid.Children.Add(txtPromo);
 
             pan1 = new PancakeView
             {

@@ -13,8 +13,8 @@ namespace Tricky_Riddles
     public partial class MainPage : ContentPage
     {
         /// <summary>
-        /// Fills riddleList with the built-in riddles, shuffles them and binds them to gridView2.
-        /// It then loads the server message into the promo panel.
+        /// Fills riddleList with the built-in riddles, shuffles them and binds them to
+        /// riddleListView. It then loads the server message into the promo panel.
         /// </summary>
         public void getDefaultFacts()
         {
@@ -580,8 +580,8 @@ namespace Tricky_Riddles
             // and not the order the riddles were added in.
             ShuffleMe(riddleList);
             // The list instance itself is bound, so any later change to riddleList affects what
-            // gridView2 shows.
-            gridView2.ItemsSource = riddleList;
+            // riddleListView shows.
+            riddleListView.ItemsSource = riddleList;
 
             // Runs on the main thread because the code after the await changes visible controls.
             // The riddle list is already bound by then, so a slow server request never delays it.

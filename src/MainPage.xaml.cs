@@ -106,7 +106,7 @@ namespace Tricky_Riddles
                 // the database order.
                 ShuffleMe(carouList);
 
-                castList.ItemsSource = carouList;
+                carouselView.ItemsSource = carouList;
             }
             catch (Exception cd)
             {

@@ -96,9 +96,9 @@ namespace Tricky_Riddles.Host
         /// <summary>
         /// The parts of the page that a user acts on and that the page keeps no field for.
         /// </summary>
-        public Image CardPicture => Descendants(View<CarouselViewControl>("castList")).OfType<Image>().Single();
+        public Image CardPicture => Descendants(View<CarouselViewControl>("carouselView")).OfType<Image>().Single();
 
-        public Label CardHeading => Descendants(View<CarouselViewControl>("castList")).OfType<Label>().Single();
+        public Label CardHeading => Descendants(View<CarouselViewControl>("carouselView")).OfType<Label>().Single();
 
         public Image CloseImage => Descendants(View<View>("pan1")).OfType<Image>().First(image => image.GestureRecognizers.Count > 0);
 

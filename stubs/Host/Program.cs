@@ -36,18 +36,18 @@ for (int i = 0; i < words.Count && host.Main.Crash == null; i++)
         case "search":
             var text = Next();
             Console.WriteLine(" " + text);
-            host.Do(() => host.View<SearchBar>("sth1").Text = text);
+            host.Do(() => host.View<SearchBar>("searchBar").Text = text);
             break;
         case "select":
             var row = int.Parse(Next());
             Console.WriteLine(" " + row);
-            var list = host.View<ListView>("gridView2");
+            var list = host.View<ListView>("riddleListView");
             host.Do(() => list.SelectedItem = list.ItemsSource.Cast<object>().ElementAt(row));
             break;
         case "card":
             var position = int.Parse(Next());
             Console.WriteLine(" " + position);
-            host.Do(() => host.View<CarouselViewControl>("castList").Position = position);
+            host.Do(() => host.View<CarouselViewControl>("carouselView").Position = position);
             break;
         case "tap":
             var what = Next();
@@ -56,8 +56,8 @@ for (int i = 0; i < words.Count && host.Main.Crash == null; i++)
             {
                 "picture" => host.CardPicture,
                 "heading" => host.CardHeading,
-                "privacy" => host.View<View>("txt1"),
-                "promo" => host.View<View>("txt1w"),
+                "privacy" => host.View<View>("txtPrivacy"),
+                "promo" => host.View<View>("txtPromo"),
                 "close" => host.CloseImage,
                 _ => null
             };

@@ -11,7 +11,7 @@ namespace Tricky_Riddles.Tests
     {
         const string ServerMessages = "messages-db.example/serverMessage2.json";
 
-        static carou[] Cards(AppHost host) => host.View<CarouselViewControl>("castList").ItemsSource.Cast<carou>().ToArray();
+        static carou[] Cards(AppHost host) => host.View<CarouselViewControl>("carouselView").ItemsSource.Cast<carou>().ToArray();
 
         [Fact]
         public void OnlineCarouselHasACardForEachServedRiddleWithItsPictureAndQuestion()
@@ -31,7 +31,7 @@ namespace Tricky_Riddles.Tests
             using var host = new AppHost(online: false);
 
             var cards = Cards(host);
-            var first26 = host.View<ListView>("gridView2").ItemsSource.Cast<riddle>().Take(26).Select(r => r.fullText);
+            var first26 = host.View<ListView>("riddleListView").ItemsSource.Cast<riddle>().Take(26).Select(r => r.fullText);
             Assert.Equal(first26.OrderBy(t => t), cards.Select(c => c.fullText).OrderBy(t => t));
             Assert.Equal(Enumerable.Range(0, 26).Select(i => "TabIcons/r" + i + ".png").OrderBy(u => u), cards.Select(c => c.imageUrl).OrderBy(u => u));
         }
@@ -43,7 +43,7 @@ namespace Tricky_Riddles.Tests
 
             Assert.Null(host.Main.Crash);
             Assert.Empty(Cards(host));
-            Assert.Equal(401, host.View<ListView>("gridView2").ItemsSource.Cast<riddle>().Count());
+            Assert.Equal(401, host.View<ListView>("riddleListView").ItemsSource.Cast<riddle>().Count());
         }
 
         [Fact]
@@ -105,10 +105,10 @@ namespace Tricky_Riddles.Tests
         public void OnlinePromoShowsTheFirstAppNameAndTappingItOpensItsLink()
         {
             using var host = new AppHost(online: true);
-            var txt1w = host.View<Label>("txt1w");
-            Assert.Equal("Riddle Master", txt1w.Text);
+            var txtPromo = host.View<Label>("txtPromo");
+            Assert.Equal("Riddle Master", txtPromo.Text);
 
-            host.Tap(txt1w);
+            host.Tap(txtPromo);
 
             Assert.Contains("open https://store.example/riddle-master", host.Log);
         }
@@ -121,7 +121,7 @@ namespace Tricky_Riddles.Tests
             using var host = new AppHost(online: true, TestData.With("YOUR_PROJECT_ID.firebaseio.com/PromoAnd.json", entries));
 
             Assert.Null(host.Main.Crash);
-            Assert.Null(host.View<Label>("txt1w").Text);
+            Assert.Null(host.View<Label>("txtPromo").Text);
         }
 
         [Fact]
@@ -130,7 +130,7 @@ namespace Tricky_Riddles.Tests
             using var host = new AppHost(online: false);
 
             Assert.Contains("alert No internet connection", host.Log);
-            Assert.Null(host.View<Label>("txt1w").Text);
+            Assert.Null(host.View<Label>("txtPromo").Text);
         }
     }
 }

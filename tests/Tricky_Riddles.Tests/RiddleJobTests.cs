@@ -14,13 +14,13 @@ namespace Tricky_Riddles.Tests
         public void SearchShowsOnlyRiddlesWhoseQuestionHoldsTheTextInAnyCase()
         {
             using var host = new AppHost(online: true);
-            var sth1 = host.View<SearchBar>("sth1");
-            var gridView2 = host.View<ListView>("gridView2");
-            var all = gridView2.ItemsSource.Cast<riddle>().ToList();
+            var searchBar = host.View<SearchBar>("searchBar");
+            var riddleListView = host.View<ListView>("riddleListView");
+            var all = riddleListView.ItemsSource.Cast<riddle>().ToList();
             riddle[] Search(string text)
             {
-                host.Do(() => sth1.Text = text);
-                return gridView2.ItemsSource.Cast<riddle>().ToArray();
+                host.Do(() => searchBar.Text = text);
+                return riddleListView.ItemsSource.Cast<riddle>().ToArray();
             }
 
             var eggs = Search("egg");
@@ -40,10 +40,10 @@ namespace Tricky_Riddles.Tests
         public void SelectingARowOpensThatRiddle()
         {
             using var host = new AppHost(online: true);
-            var gridView2 = host.View<ListView>("gridView2");
-            var row = gridView2.ItemsSource.Cast<riddle>().ElementAt(5);
+            var riddleListView = host.View<ListView>("riddleListView");
+            var row = riddleListView.ItemsSource.Cast<riddle>().ElementAt(5);
 
-            host.Do(() => gridView2.SelectedItem = row);
+            host.Do(() => riddleListView.SelectedItem = row);
 
             Assert.IsType<main>(host.Top);
             Assert.Equal(new[] { row.index.ToString(), row.fullText, row.halfText }, Texts(host.Top));
@@ -55,10 +55,10 @@ namespace Tricky_Riddles.Tests
         public void TappingACarouselCardOpensThatCard(System.Type part)
         {
             using var host = new AppHost(online: true);
-            var castList = host.View<CarouselViewControl>("castList");
-            var card = castList.ItemsSource.Cast<carou>().ElementAt(2);
+            var carouselView = host.View<CarouselViewControl>("carouselView");
+            var card = carouselView.ItemsSource.Cast<carou>().ElementAt(2);
 
-            host.Do(() => castList.Position = 2);
+            host.Do(() => carouselView.Position = 2);
             Assert.Equal(card.fullText, host.CardHeading.Text);
             host.Tap(part == typeof(Image) ? host.CardPicture : host.CardHeading);
 
@@ -71,7 +71,7 @@ namespace Tricky_Riddles.Tests
         {
             using var host = new AppHost(online: true);
 
-            host.Tap(host.View<Label>("txt1"));
+            host.Tap(host.View<Label>("txtPrivacy"));
 
             Assert.Contains("open https://riddleapps.example/apps/tricky-riddles-with-answers", host.Log);
         }

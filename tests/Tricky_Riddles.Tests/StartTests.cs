@@ -18,12 +18,12 @@ namespace Tricky_Riddles.Tests
             using var host = new AppHost(online: true);
 
             Assert.Null(host.Main.Crash);
-            var riddles = host.View<ListView>("gridView2").ItemsSource.Cast<riddle>().Select(r => r.index).ToList();
+            var riddles = host.View<ListView>("riddleListView").ItemsSource.Cast<riddle>().Select(r => r.index).ToList();
             Assert.Equal(401, riddles.Count);
             // The riddles are added numbered upward; shuffled, a number follows a lower one about
             // half the time.
             Assert.InRange(riddles.Zip(riddles.Skip(1), (a, b) => a < b).Count(up => up), 100, 300);
-            Assert.Equal(3, host.View<CarouselViewControl>("castList").ItemsSource.Cast<carou>().Count());
+            Assert.Equal(3, host.View<CarouselViewControl>("carouselView").ItemsSource.Cast<carou>().Count());
             Assert.True(CrossFirebaseCloudMessaging.Current.IsNotificationMessagesEnabled);
         }
     }
