@@ -201,10 +201,10 @@ namespace Tricky_Riddles
 
             var firebase = new FirebaseClient("https://YOUR_PROJECT_ID.firebaseio.com/");
 
-            var x = (await firebase.Child("PromoAnd").OnceAsync<PromoAnd>());
+            var promos = await firebase.Child("PromoAnd").OnceAsync<PromoAnd>();
 
 
-            List<PromoAnd> q = x.Select(item => new PromoAnd
+            return promos.Select(item => new PromoAnd
 
             {
 
@@ -215,8 +215,6 @@ namespace Tricky_Riddles
 
 
             }).ToList();
-
-            return q;
         }
 
     }

@@ -16,7 +16,7 @@ namespace Tricky_Riddles
         /// Fills riddleList with the built-in riddles, shuffles them and binds them to
         /// riddleListView. It then loads the server message into the promo panel.
         /// </summary>
-        public void getDefaultFacts()
+        public void getDefaultRiddles()
         {
             // Clearing first means a repeat call replaces the riddles instead of adding a second
             // copy of each.

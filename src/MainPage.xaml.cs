@@ -26,22 +26,20 @@ namespace Tricky_Riddles
         public MainPage()
         {
             InitializeComponent();
-            getDefaultFacts();
+            getDefaultRiddles();
             getCaro();
         }
 
         public async Task<ObservableCollection<riddle>> getData()
         {
            
-            // This local list shadows the carouList field, so getData never touches the carousel
-            // collection.
-            ObservableCollection<riddle> carouList = new ObservableCollection<riddle>();
+            ObservableCollection<riddle> riddles = new ObservableCollection<riddle>();
             if (CrossConnectivity.Current.IsConnected)
             {
                 try
                 {
                     var firebase = new FirebaseClient("https://riddles-db.example/");
-                    var dino = (await firebase
+                    var fetched = (await firebase
                      .Child("Persons")
                      .OnceAsync<riddle>()).Select(item => new riddle
                      {
@@ -50,19 +48,19 @@ namespace Tricky_Riddles
                          fullText = item.Object.fullText
                      }).ToList();
 
-                    foreach (riddle da in dino)
+                    foreach (riddle item in fetched)
                     {
-                        carouList.Add(new riddle { index = da.index, halfText = da.halfText, fullText = da.fullText });
+                        riddles.Add(new riddle { index = item.index, halfText = item.halfText, fullText = item.fullText });
 
                     }
             
             // When the fetch fails, the exception is swallowed and an empty or partly filled list
             // is returned, so the page shows no riddles instead of crashing.
-            ShuffleMe(carouList);
+            ShuffleMe(riddles);
                     
                 }
 
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -71,17 +69,17 @@ namespace Tricky_Riddles
             else
             {
                 int i = 0;
-                foreach (riddle da in riddleList.Take(26).ToList())
+                foreach (riddle item in riddleList.Take(26).ToList())
                 {
                     // Offline riddles are renumbered 0, 1, 2… in list order, at most 26 of them,
                     // and their stored index is ignored.
-                    carouList.Add(new riddle { index = i, halfText = da.halfText, fullText = da.fullText });
+                    riddles.Add(new riddle { index = i, halfText = item.halfText, fullText = item.fullText });
                     i++;
 
                 }
             }
 
-            return carouList;
+            return riddles;
         }
         /// <summary>
         /// async void: exceptions are caught inside, since a caller cannot await or observe them.
@@ -93,13 +91,13 @@ namespace Tricky_Riddles
             try
             {
 
-                var dino = await getData();
-                foreach (riddle dda in dino)
+                var riddles = await getData();
+                foreach (riddle item in riddles)
                 {
                     // The image path is built from the riddle's index, so each index needs a
                     // matching r<index>.png; offline riddles are renumbered from 0, so they use r0
                     // upward.
-                    carouList.Add(new carou { imageUrl = "TabIcons/r"+dda.index+".png", halfText = dda.halfText, fullText = dda.fullText });
+                    carouList.Add(new carou { imageUrl = "TabIcons/r"+item.index+".png", halfText = item.halfText, fullText = item.fullText });
 
                 }
                 // The cards are shuffled a second time here, so their final order does not follow
@@ -108,7 +106,7 @@ namespace Tricky_Riddles
 
                 carouselView.ItemsSource = carouList;
             }
-            catch (Exception cd)
+            catch (Exception)
             {
 
             }
@@ -116,7 +114,7 @@ namespace Tricky_Riddles
         public async Task<List<serverMessage2>> GetServerMessage()
         {
             var firebase = new FirebaseClient("https://messages-db.example/");
-            var dino = (await firebase
+            var messages = (await firebase
              .Child("serverMessage2")
              .OnceAsync<serverMessage2>()).Select(item => new serverMessage2
              {
@@ -130,7 +128,7 @@ namespace Tricky_Riddles
 
             // Only messages whose isvisible field equals "riddle" are returned, so the isvisible
             // field is used as a per-app tag rather than a true/false flag.
-            return dino.Where(i => i.isvisible == "riddle").ToList();
+            return messages.Where(i => i.isvisible == "riddle").ToList();
         }
     }
 }
