@@ -32,7 +32,7 @@ namespace Tricky_Riddles
         /// </summary>
         private void InitializeComponent()
         {
-            string caviarFont = Device.RuntimePlatform == Device.Android ? "Caviar_Dreams_Bold.ttf#Caviar Dreams" : null;
+            string caviarFont = CaviarDreamsFont();
 
             Title = "Places Facts";
 
