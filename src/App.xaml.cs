@@ -40,7 +40,7 @@ namespace Tricky_Riddles
                         Device.BeginInvokeOnMainThread(async () =>
                         {
                                     // A link that is missing or not an absolute URI opens nothing.
-                                    if (System.Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
+                                    if (Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
                                     {
                                         await Launcher.OpenAsync(uri);
                                     }
@@ -53,7 +53,7 @@ namespace Tricky_Riddles
                         // each can later get its own handling.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            if (System.Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
+                            if (Uri.TryCreate(arg.Item2, UriKind.Absolute, out Uri uri))
                             {
                                 await Launcher.OpenAsync(uri);
                             }
